@@ -3,9 +3,6 @@ namespace DatabaseLayer
 	using System.Linq;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
-	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 	/// <summary>
 	/// Wraps an OpenAccess Context for the current project.
