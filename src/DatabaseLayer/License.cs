@@ -199,7 +199,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return false;
-			return this.OpenAccessEnhancedStateManager.IsPersistent((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return this.OpenAccessEnhancedStateManager.IsPersistent(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -207,7 +207,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return false;
-			return this.OpenAccessEnhancedStateManager.IsTransactional((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return this.OpenAccessEnhancedStateManager.IsTransactional(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -215,7 +215,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return false;
-			return this.OpenAccessEnhancedStateManager.IsNew((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return this.OpenAccessEnhancedStateManager.IsNew(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -223,7 +223,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return false;
-			return this.OpenAccessEnhancedStateManager.IsDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+			return this.OpenAccessEnhancedStateManager.IsDirty(this, fieldName);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -231,7 +231,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return false;
-			return this.OpenAccessEnhancedStateManager.IsDeleted((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return this.OpenAccessEnhancedStateManager.IsDeleted(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -239,7 +239,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return;
-			this.OpenAccessEnhancedStateManager.MakeDirty((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldName);
+			this.OpenAccessEnhancedStateManager.MakeDirty(this, fieldName);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -247,7 +247,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return null;
-			return this.OpenAccessEnhancedStateManager.GetPersistenceManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -255,7 +255,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return null;
-			return this.OpenAccessEnhancedStateManager.GetObjectId((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			return this.OpenAccessEnhancedStateManager.GetObjectId(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -267,8 +267,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 0 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._activationDate);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<System.DateTime>(owner, fieldNo, owner._activationDate);
 				}
 			}
 			return owner._activationDate;
@@ -277,12 +277,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_activationDate(License owner, System.Nullable<System.DateTime> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 0 + License.OpenAccessEnhancedInheritedFieldCount, owner._activationDate, value);
+					sm.SetNullableField<System.DateTime>(owner, 0 + License.OpenAccessEnhancedInheritedFieldCount, owner._activationDate, value);
 					return;
 				}
 			}
@@ -298,8 +298,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 1 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._expiryDate);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<System.DateTime>(owner, fieldNo, owner._expiryDate);
 				}
 			}
 			return owner._expiryDate;
@@ -308,12 +308,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_expiryDate(License owner, System.Nullable<System.DateTime> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 1 + License.OpenAccessEnhancedInheritedFieldCount, owner._expiryDate, value);
+					sm.SetNullableField<System.DateTime>(owner, 1 + License.OpenAccessEnhancedInheritedFieldCount, owner._expiryDate, value);
 					return;
 				}
 			}
@@ -329,8 +329,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 2 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._initialLicense);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetStringField(owner, fieldNo, owner._initialLicense);
 				}
 			}
 			return owner._initialLicense;
@@ -339,12 +339,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_initialLicense(License owner, string value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 2 + License.OpenAccessEnhancedInheritedFieldCount, owner._initialLicense, value);
+					sm.SetStringField(owner, 2 + License.OpenAccessEnhancedInheritedFieldCount, owner._initialLicense, value);
 					return;
 				}
 			}
@@ -363,7 +363,7 @@ namespace DatabaseLayer
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (sm != null)
 			{
-				sm.SetField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 3 + License.OpenAccessEnhancedInheritedFieldCount, owner._licenseId, value);
+				sm.SetField<int>(owner, 3 + License.OpenAccessEnhancedInheritedFieldCount, owner._licenseId, value);
 				return;
 			}
 			owner._licenseId = value;
@@ -378,8 +378,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 4 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._licenseTypeId);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<int>(owner, fieldNo, owner._licenseTypeId);
 				}
 			}
 			return owner._licenseTypeId;
@@ -388,12 +388,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_licenseTypeId(License owner, System.Nullable<int> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 4 + License.OpenAccessEnhancedInheritedFieldCount, owner._licenseTypeId, value);
+					sm.SetNullableField<int>(owner, 4 + License.OpenAccessEnhancedInheritedFieldCount, owner._licenseTypeId, value);
 					return;
 				}
 			}
@@ -409,8 +409,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 5 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._notes);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetStringField(owner, fieldNo, owner._notes);
 				}
 			}
 			return owner._notes;
@@ -419,12 +419,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_notes(License owner, string value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 5 + License.OpenAccessEnhancedInheritedFieldCount, owner._notes, value);
+					sm.SetStringField(owner, 5 + License.OpenAccessEnhancedInheritedFieldCount, owner._notes, value);
 					return;
 				}
 			}
@@ -440,8 +440,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 6 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._portals);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<int>(owner, fieldNo, owner._portals);
 				}
 			}
 			return owner._portals;
@@ -450,12 +450,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_portals(License owner, System.Nullable<int> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 6 + License.OpenAccessEnhancedInheritedFieldCount, owner._portals, value);
+					sm.SetNullableField<int>(owner, 6 + License.OpenAccessEnhancedInheritedFieldCount, owner._portals, value);
 					return;
 				}
 			}
@@ -471,8 +471,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 7 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._pricing);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<bool>(owner, fieldNo, owner._pricing);
 				}
 			}
 			return owner._pricing;
@@ -481,12 +481,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_pricing(License owner, System.Nullable<bool> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 7 + License.OpenAccessEnhancedInheritedFieldCount, owner._pricing, value);
+					sm.SetNullableField<bool>(owner, 7 + License.OpenAccessEnhancedInheritedFieldCount, owner._pricing, value);
 					return;
 				}
 			}
@@ -502,8 +502,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 8 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._printStations);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<int>(owner, fieldNo, owner._printStations);
 				}
 			}
 			return owner._printStations;
@@ -512,12 +512,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_printStations(License owner, System.Nullable<int> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 8 + License.OpenAccessEnhancedInheritedFieldCount, owner._printStations, value);
+					sm.SetNullableField<int>(owner, 8 + License.OpenAccessEnhancedInheritedFieldCount, owner._printStations, value);
 					return;
 				}
 			}
@@ -533,8 +533,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 9 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._productManager);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<bool>(owner, fieldNo, owner._productManager);
 				}
 			}
 			return owner._productManager;
@@ -543,12 +543,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_productManager(License owner, System.Nullable<bool> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 9 + License.OpenAccessEnhancedInheritedFieldCount, owner._productManager, value);
+					sm.SetNullableField<bool>(owner, 9 + License.OpenAccessEnhancedInheritedFieldCount, owner._productManager, value);
 					return;
 				}
 			}
@@ -564,8 +564,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 10 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._serial);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetStringField(owner, fieldNo, owner._serial);
 				}
 			}
 			return owner._serial;
@@ -574,12 +574,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_serial(License owner, string value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 10 + License.OpenAccessEnhancedInheritedFieldCount, owner._serial, value);
+					sm.SetStringField(owner, 10 + License.OpenAccessEnhancedInheritedFieldCount, owner._serial, value);
 					return;
 				}
 			}
@@ -595,8 +595,8 @@ namespace DatabaseLayer
 				if (sm != null)
 				{
 					int fieldNo = 11 + License.OpenAccessEnhancedInheritedFieldCount;
-					if (!sm.IsLoaded((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo))
-						return sm.GetNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, fieldNo, owner._templateManager);
+					if (!sm.IsLoaded(owner, fieldNo))
+						return sm.GetNullableField<bool>(owner, fieldNo, owner._templateManager);
 				}
 			}
 			return owner._templateManager;
@@ -605,12 +605,12 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_templateManager(License owner, System.Nullable<bool> value)
 		{
-			if ((int)owner.OpenAccessEnhancedFlags != 0)
+			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 				if (sm != null)
 				{
-					sm.SetNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 11 + License.OpenAccessEnhancedInheritedFieldCount, owner._templateManager, value);
+					sm.SetNullableField<bool>(owner, 11 + License.OpenAccessEnhancedInheritedFieldCount, owner._templateManager, value);
 					return;
 				}
 			}
@@ -621,7 +621,7 @@ namespace DatabaseLayer
 		public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 		{
 			if (this.OpenAccessEnhancedStateManager != null)
-				this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, stateManager);
+				this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
 			else
 				this.OpenAccessEnhancedStateManager = stateManager;
 		}
@@ -632,40 +632,40 @@ namespace DatabaseLayer
 			switch (fieldNumber - License.OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					this._activationDate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._activationDate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
 					break;
 				case 1:
-					this._expiryDate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._expiryDate = this.OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
 					break;
 				case 2:
-					this._initialLicense = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._initialLicense = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 3:
-					this._licenseId = this.OpenAccessEnhancedStateManager.ReplacingField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._licenseId = this.OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
 					break;
 				case 4:
-					this._licenseTypeId = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._licenseTypeId = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
 					break;
 				case 5:
-					this._notes = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._notes = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 6:
-					this._portals = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._portals = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
 					break;
 				case 7:
-					this._pricing = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._pricing = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, fieldNumber);
 					break;
 				case 8:
-					this._printStations = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._printStations = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
 					break;
 				case 9:
-					this._productManager = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._productManager = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, fieldNumber);
 					break;
 				case 10:
-					this._serial = this.OpenAccessEnhancedStateManager.ReplacingStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._serial = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 11:
-					this._templateManager = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._templateManager = this.OpenAccessEnhancedStateManager.ReplacingNullableField<bool>(this, fieldNumber);
 					break;
 				default:
 					throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -678,40 +678,40 @@ namespace DatabaseLayer
 			switch (fieldNumber - License.OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _activationDate);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, _activationDate);
 					break;
 				case 1:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _expiryDate);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<System.DateTime>(this, fieldNumber, _expiryDate);
 					break;
 				case 2:
-					this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _initialLicense);
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, _initialLicense);
 					break;
 				case 3:
-					this.OpenAccessEnhancedStateManager.ProvidedField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _licenseId);
+					this.OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, _licenseId);
 					break;
 				case 4:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _licenseTypeId);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, _licenseTypeId);
 					break;
 				case 5:
-					this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _notes);
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, _notes);
 					break;
 				case 6:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _portals);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, _portals);
 					break;
 				case 7:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _pricing);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>(this, fieldNumber, _pricing);
 					break;
 				case 8:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _printStations);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<int>(this, fieldNumber, _printStations);
 					break;
 				case 9:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _productManager);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>(this, fieldNumber, _productManager);
 					break;
 				case 10:
-					this.OpenAccessEnhancedStateManager.ProvidedStringField((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _serial);
+					this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, _serial);
 					break;
 				case 11:
-					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _templateManager);
+					this.OpenAccessEnhancedStateManager.ProvidedNullableField<bool>(this, fieldNumber, _templateManager);
 					break;
 				default:
 					throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -723,7 +723,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return;
-			this.OpenAccessEnhancedStateManager.PreSerialize((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			this.OpenAccessEnhancedStateManager.PreSerialize(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -731,7 +731,7 @@ namespace DatabaseLayer
 		{
 			if (this.OpenAccessEnhancedStateManager == null)
 				return;
-			this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags((Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			this.OpenAccessEnhancedFlags = this.OpenAccessEnhancedStateManager.ReplacingFlags(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
