@@ -758,7 +758,7 @@ namespace DatabaseLayer
 		static License()
 		{
 			License.OpenAccessEnhancedSlotCount = 12;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[12];
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[License.OpenAccessEnhancedSlotCount];
 			fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(License).GetField("_activationDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "ActivationDate");
 			fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(License).GetField("_expiryDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "ExpiryDate");
 			fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(License).GetField("_initialLicense", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "InitialLicense");
@@ -778,7 +778,7 @@ namespace DatabaseLayer
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount()
 		{
-			return 12 + License.OpenAccessEnhancedInheritedFieldCount;
+			return License.OpenAccessEnhancedSlotCount + License.OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
